@@ -1,12 +1,6 @@
-using System;
 using System.Collections;
-using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-using System.Diagnostics.Contracts;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using System.Runtime.Versioning;
-using System.Security;
 
 namespace Microsoft.Office.Interop.Excel
 {
