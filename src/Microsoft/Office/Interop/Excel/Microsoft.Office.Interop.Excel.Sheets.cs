@@ -5,15 +5,11 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Excel
 {
     /// <summary>
+    /// Represents a collection of all the sheets (either chart or worksheet) in a workbook.
     /// Embedded interop type: only the members this program calls are declared, so the COM vtable
     /// layout must still match Excel's own.
     /// </summary>
-    [
-    // Summary:
-    //     Represents a collection of all the sheets (either chart or worksheet) in a
-    //     workbook.
-    CompilerGenerated,
-    TypeIdentifier]
+    [CompilerGenerated, TypeIdentifier]
     [ComImport]
     [Guid("000208D7-0000-0000-C000-000000000046")]
     public interface Sheets : IEnumerable

@@ -6,17 +6,12 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Excel
 {
     /// <summary>
+    /// Represents the collection of all the open Workbook objects in the Excel application, or that
+    /// just a subset (the workbooks of a specific Excel instance), based on the context.
     /// Embedded interop type trimmed to one method; slot order must match Excel's Workbooks
     /// interface or calls reach the wrong entry.
     /// </summary>
-    [
-    // Summary:
-    //     Represents the collection of all the open Workbook objects in the Excel application,
-    //     or that just a subset (the workbooks of a specific Excel instance), based on
-    //     the context.
-    CompilerGenerated,
-    DefaultMember("_Default"),
-    TypeIdentifier]
+    [CompilerGenerated, DefaultMember("_Default"), TypeIdentifier]
     [ComImport]
     [Guid("000208DB-0000-0000-C000-000000000046")]
     public interface Workbooks : IEnumerable
